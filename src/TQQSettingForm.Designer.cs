@@ -51,9 +51,9 @@ namespace BizQQSend.AppSpider.SubForm
             this.cmb_Province_Home = new System.Windows.Forms.ComboBox();
             this.lbl_City_Home = new System.Windows.Forms.Label();
             this.cmb_City_Home = new System.Windows.Forms.ComboBox();
-            this.radioButton1 = new System.Windows.Forms.RadioButton();
-            this.radioButton2 = new System.Windows.Forms.RadioButton();
-            this.panel1 = new System.Windows.Forms.Panel();
+            this.rdo_FindPeople = new System.Windows.Forms.RadioButton();
+            this.rdo_FindGroup = new System.Windows.Forms.RadioButton();
+            this.pnl_Other = new System.Windows.Forms.Panel();
             this.chk_Webcam = new System.Windows.Forms.CheckBox();
             this.lbl_Gender = new System.Windows.Forms.Label();
             this.lbl_Age = new System.Windows.Forms.Label();
@@ -62,7 +62,7 @@ namespace BizQQSend.AppSpider.SubForm
             this.cmb_Age = new System.Windows.Forms.ComboBox();
             this.grp_Location.SuspendLayout();
             this.grp_Home.SuspendLayout();
-            this.panel1.SuspendLayout();
+            this.pnl_Other.SuspendLayout();
             this.SuspendLayout();
             // 
             // cmb_Country_Location
@@ -288,43 +288,43 @@ namespace BizQQSend.AppSpider.SubForm
             this.cmb_City_Home.TabIndex = 7;
             this.cmb_City_Home.SelectedIndexChanged += new System.EventHandler(this.cmb_City_SelectedIndexChanged);
             // 
-            // radioButton1
+            // rdo_FindPeople
             // 
-            this.radioButton1.AutoSize = true;
-            this.radioButton1.Checked = true;
-            this.radioButton1.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.radioButton1.Location = new System.Drawing.Point(54, 10);
-            this.radioButton1.Name = "radioButton1";
-            this.radioButton1.Size = new System.Drawing.Size(55, 23);
-            this.radioButton1.TabIndex = 21;
-            this.radioButton1.Text = "找人";
-            this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rdo_FindPeople.AutoSize = true;
+            this.rdo_FindPeople.Checked = true;
+            this.rdo_FindPeople.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.rdo_FindPeople.Location = new System.Drawing.Point(54, 10);
+            this.rdo_FindPeople.Name = "rdo_FindPeople";
+            this.rdo_FindPeople.Size = new System.Drawing.Size(55, 23);
+            this.rdo_FindPeople.TabIndex = 21;
+            this.rdo_FindPeople.Text = "找人";
+            this.rdo_FindPeople.UseVisualStyleBackColor = true;
+            this.rdo_FindPeople.CheckedChanged += new System.EventHandler(this.rdo_FindPeople_CheckedChanged);
             // 
-            // radioButton2
+            // rdo_FindGroup
             // 
-            this.radioButton2.AutoSize = true;
-            this.radioButton2.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.radioButton2.Location = new System.Drawing.Point(198, 12);
-            this.radioButton2.Name = "radioButton2";
-            this.radioButton2.Size = new System.Drawing.Size(55, 23);
-            this.radioButton2.TabIndex = 22;
-            this.radioButton2.Text = "找群";
-            this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new System.EventHandler(this.radioButton2_CheckedChanged);
+            this.rdo_FindGroup.AutoSize = true;
+            this.rdo_FindGroup.Font = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.rdo_FindGroup.Location = new System.Drawing.Point(198, 12);
+            this.rdo_FindGroup.Name = "rdo_FindGroup";
+            this.rdo_FindGroup.Size = new System.Drawing.Size(55, 23);
+            this.rdo_FindGroup.TabIndex = 22;
+            this.rdo_FindGroup.Text = "找群";
+            this.rdo_FindGroup.UseVisualStyleBackColor = true;
+            this.rdo_FindGroup.CheckedChanged += new System.EventHandler(this.rdo_FindGroup_CheckedChanged);
             // 
-            // panel1
+            // pnl_Other
             // 
-            this.panel1.Controls.Add(this.chk_Webcam);
-            this.panel1.Controls.Add(this.lbl_Gender);
-            this.panel1.Controls.Add(this.lbl_Age);
-            this.panel1.Controls.Add(this.chk_Online);
-            this.panel1.Controls.Add(this.cmb_Gender);
-            this.panel1.Controls.Add(this.cmb_Age);
-            this.panel1.Location = new System.Drawing.Point(14, 223);
-            this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(388, 33);
-            this.panel1.TabIndex = 23;
+            this.pnl_Other.Controls.Add(this.chk_Webcam);
+            this.pnl_Other.Controls.Add(this.lbl_Gender);
+            this.pnl_Other.Controls.Add(this.lbl_Age);
+            this.pnl_Other.Controls.Add(this.chk_Online);
+            this.pnl_Other.Controls.Add(this.cmb_Gender);
+            this.pnl_Other.Controls.Add(this.cmb_Age);
+            this.pnl_Other.Location = new System.Drawing.Point(14, 223);
+            this.pnl_Other.Name = "pnl_Other";
+            this.pnl_Other.Size = new System.Drawing.Size(388, 33);
+            this.pnl_Other.TabIndex = 23;
             // 
             // chk_Webcam
             // 
@@ -389,9 +389,9 @@ namespace BizQQSend.AppSpider.SubForm
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btn_Cancel;
             this.ClientSize = new System.Drawing.Size(412, 300);
-            this.Controls.Add(this.panel1);
-            this.Controls.Add(this.radioButton2);
-            this.Controls.Add(this.radioButton1);
+            this.Controls.Add(this.pnl_Other);
+            this.Controls.Add(this.rdo_FindGroup);
+            this.Controls.Add(this.rdo_FindPeople);
             this.Controls.Add(this.grp_Home);
             this.Controls.Add(this.grp_Location);
             this.Controls.Add(this.txt_Keyword);
@@ -409,7 +409,7 @@ namespace BizQQSend.AppSpider.SubForm
             this.Text = "采集设置";
             this.grp_Location.ResumeLayout(false);
             this.grp_Home.ResumeLayout(false);
-            this.panel1.ResumeLayout(false);
+            this.pnl_Other.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -439,9 +439,9 @@ namespace BizQQSend.AppSpider.SubForm
         private System.Windows.Forms.ComboBox cmb_Province_Home;
         private System.Windows.Forms.Label lbl_City_Home;
         private System.Windows.Forms.ComboBox cmb_City_Home;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.RadioButton rdo_FindPeople;
+        private System.Windows.Forms.RadioButton rdo_FindGroup;
+        private System.Windows.Forms.Panel pnl_Other;
         private System.Windows.Forms.CheckBox chk_Webcam;
         private System.Windows.Forms.Label lbl_Gender;
         private System.Windows.Forms.Label lbl_Age;

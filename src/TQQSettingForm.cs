@@ -337,19 +337,19 @@ namespace BizQQSend.AppSpider.SubForm
         /// The group-search choice goes to a static flag on UPLogin, not into the setting returned
         /// by ShowDialog. The disabled controls keep their values and are still read on OK.
         /// </summary>
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void rdo_FindGroup_CheckedChanged(object sender, EventArgs e)
         {
             grp_Home.Enabled = false;
             grp_Location.Enabled = false;
-            panel1.Enabled = false;
+            pnl_Other.Enabled = false;
             QQCollection.UPLogin.getQQGroup = true;
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rdo_FindPeople_CheckedChanged(object sender, EventArgs e)
         {
             grp_Home.Enabled = true;
             grp_Location.Enabled = true;
-            panel1.Enabled = true;
+            pnl_Other.Enabled = true;
             QQCollection.UPLogin.getQQGroup = false;
         }
     }

@@ -195,12 +195,12 @@ public class TQQSettingFormTests
     {
         Show(form =>
         {
-            string[] parts = { "grp_Location", "grp_Home", "panel1" };
-            Get<RadioButton>(form, "radioButton2").PerformClick();
+            string[] parts = { "grp_Location", "grp_Home", "pnl_Other" };
+            Get<RadioButton>(form, "rdo_FindGroup").PerformClick();
             Assert.All(parts, name => Assert.False(Get<Control>(form, name).Enabled));
             Assert.True(UPLogin.getQQGroup);
 
-            Get<RadioButton>(form, "radioButton1").PerformClick();
+            Get<RadioButton>(form, "rdo_FindPeople").PerformClick();
             Assert.All(parts, name => Assert.True(Get<Control>(form, name).Enabled));
             Assert.False(UPLogin.getQQGroup);
             Click(form, "btn_Cancel");
